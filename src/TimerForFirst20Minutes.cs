@@ -23,8 +23,7 @@ public class TimerForFirst20Minutes : MonoBehaviour
             Debug.Log($"current time from start {countTimeFromStart}");
         }
 
-        // Because 1800 still passes the check, the final report comes at 1810 seconds.
-        while (countTimeFromStart<=1800)
+        while (countTimeFromStart<1800)
         {
             yield return new WaitForSeconds(timeoutTime);
             countTimeFromStart += timeoutTime;
